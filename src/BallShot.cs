@@ -12,9 +12,8 @@ public class BallShot : MonoBehaviour
             // The ball spawns at the prefab's own position, not at the camera.
             GameObject ball = Instantiate(prefab);
             Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
-            Vector3 direction = ray.direction;
             // The ray direction is unit length, so every shot gets the same force.
-            ball.GetComponent<Rigidbody>().AddForce(direction * 3500);
+            ball.GetComponent<Rigidbody>().AddForce(ray.direction * 3500);
         }
     }
 }
